@@ -92,9 +92,6 @@ namespace MSICheckLauncher
                 // Just to get the name 
                 FileInfo tryfile = new FileInfo(msinameandpath);
                 packagename = (Directory.GetParent(msinameandpath).Name);
-                // Overwrites the previous line, so the package name is the grandparent folder. For
-                // C:\Pkgs\App\Src\a.msi this gives "App", not the "Src" the constructor shows.
-                packagename = (Directory.GetParent(Directory.GetParent(msinameandpath).FullName).Name);
                 PackageNametextBox.Text = packagename;
 
 
@@ -144,8 +141,8 @@ namespace MSICheckLauncher
             {
                 // These values are written to the user's registry before the script starts, so the
                 // script can read the current choices.
-                Microsoft.Win32.Registry.SetValue(@"HKEY_CURRENT_USER\Software\MSICheckXML", "MSIFile", msinameandpath);
-                Microsoft.Win32.Registry.SetValue(@"HKEY_CURRENT_USER\Software\MSICheckXML", "MSTFile", mstnameandpath);
+                Microsoft.Win32.Registry.SetValue(@"HKEY_CURRENT_USER\Software\MSICheckXML", "MSIFile", MSItextBox.Text);
+                Microsoft.Win32.Registry.SetValue(@"HKEY_CURRENT_USER\Software\MSICheckXML", "MSTFile", MSTtextBox.Text);
                 Microsoft.Win32.Registry.SetValue(@"HKEY_CURRENT_USER\Software\MSICheckXML", "PackageName", PackageNametextBox.Text);
 
                 // The trailing backslash is added here, so a root such as C:\ is stored as C:\\.
@@ -176,11 +173,10 @@ namespace MSICheckLauncher
                 }
                 catch
                 {
-
+                    // A script host that can't be started is shown as an error by the outer catch.
+                    throw;
                 }
 
-                // Shown even when the script could not be started, because the inner catch
-                // swallows that failure.
                 MessageBox.Show("MSI Check Complete");
                }
             catch (Exception ex)
@@ -202,17 +198,17 @@ namespace MSICheckLauncher
 
         private static string CscriptPath()
         {
-           string windir = Environment.GetEnvironmentVariable("Windir");
+           string windir = Environment.GetEnvironmentVariable("Windir") ?? @"C:\Windows";
 
             // Prefers the 32-bit host when the SysWOW64 copy exists, that is, on 64-bit Windows.
-            if (File.Exists(@"C:\Windows\Syswow64\cscript.exe"))
+            if (File.Exists(windir + @"\Syswow64\cscript.exe"))
             {
-                 return @"C:\Windows\Syswow64\cscript.exe";
+                 return windir + @"\Syswow64\cscript.exe";
                 
             }
             else
             {
-                 return @"C:\Windows\System32\cscript.exe";
+                 return windir + @"\System32\cscript.exe";
                 
             }
 
