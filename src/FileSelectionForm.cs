@@ -90,7 +90,6 @@ namespace MSICheckLauncher
                 ProjectDirTextBox.Text = projdirectory;
 
                 // Just to get the name 
-                FileInfo tryfile = new FileInfo(msinameandpath);
                 packagename = (Directory.GetParent(msinameandpath).Name);
                 PackageNametextBox.Text = packagename;
 
@@ -124,8 +123,6 @@ namespace MSICheckLauncher
                 //Figure out the project Dir
                 projdirectory = (Directory.GetParent(openFileDialog.FileName).FullName);
                 ProjectDirTextBox.Text = projdirectory;
-                // Just to get the name 
-                FileInfo tryfile = new FileInfo(MSTtextBox.Text);
             }
 
         }
@@ -151,7 +148,6 @@ namespace MSICheckLauncher
 
 
                 //Launch the VBscript
-                CscriptPath();
                 ProcessStartInfo StartInfo = new ProcessStartInfo();
                 // The path is quoted so that a folder with spaces stays one argument.
                 StartInfo.FileName = '"' + CscriptPath()+'"';

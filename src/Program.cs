@@ -25,7 +25,7 @@ namespace MSICheckLauncher
             {
                 // A missing argument throws and is ignored, leaving the empty default, so zero,
                 // one or two arguments are all accepted.
-                varPackageString1 = args[0].ToString();
+                varPackageString1 = args[0];
             }
             catch
             {
@@ -33,7 +33,7 @@ namespace MSICheckLauncher
 
             try
             {
-                varPackageString2 = args[1].ToString();
+                varPackageString2 = args[1];
             }
             catch
             {
