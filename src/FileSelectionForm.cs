@@ -156,21 +156,14 @@ namespace MSICheckLauncher
                 // prefix is removed so the path can be given to cscript.
                 StartInfo.Arguments = '"' + varstartpath+@"\00_Execution.vbs"+'"' ;
                 
-                try
+                // A script host that can't be started is shown as an error by the outer catch.
+                using (Process exeProcess = Process.Start(StartInfo))
                 {
-                    using (Process exeProcess = Process.Start(StartInfo))
-                    {
 
-                        // Blocks the UI until the script exits, so the completion message comes
-                        // after the check.
-                        exeProcess.WaitForExit();
+                    // Blocks the UI until the script exits, so the completion message comes
+                    // after the check.
+                    exeProcess.WaitForExit();
 
-                    }
-                }
-                catch
-                {
-                    // A script host that can't be started is shown as an error by the outer catch.
-                    throw;
                 }
 
                 MessageBox.Show("MSI Check Complete");
